@@ -55,11 +55,13 @@ public class LanguageLoaderTests {
 
 	// GLC unset overrides a saved Spanish choice; GLC set with a saved 0 falls back to English.
 	[Theory]
-	[InlineData(0,2)]
-	[InlineData(1,0)]
-	public void StartFallsBackToEnglish(int glc,int saved){
-		PlayerPrefs.SetInt("GLC",glc);
+	[InlineData(false,2)]
+	[InlineData(true,0)]
+	public void StartFallsBackToEnglish(bool glc,int saved){
 		PlayerPrefs.SetInt("SelectedLanuuage",saved);
+		if(glc){
+			PlayerPrefs.SetInt("GLC",1);
+		}
 		StartScene();
 		Assert.Equal("Play",PlayerPrefs.GetString("LANG0"));
 		Assert.Equal(1,PlayerPrefs.GetInt("SelectedLanuuage"));
