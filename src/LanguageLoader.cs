@@ -543,12 +543,12 @@ public class LanguageLoader : MonoBehaviour {
 				case 1:
 					// The loop runs to the full array length, not only the filled slots, so every
 					// index below IndexSize is written.
-					for(int i=0;i<(UN_KEY_COMMONLANG).Length;i++){
+					for(int i=0;i<UN_KEY_COMMONLANG.Length;i++){
 			PlayerPrefs.SetString("LANG"+UN_KEY_COMMONLANG[i].ToString(),USA[i]);
 							// Marks slot i as written for this language.
 							UpdateLanguageComplete[i]=true;
 						}
-						for(int i=0;i<(UN_KEY).Length;i++){
+						for(int i=0;i<UN_KEY.Length;i++){
 							// Keys are built as scene id + "DialogGet" + line number, and scene id
 							// + "CharGet" + line number. Readers must use the same scene and line
 							// values to find the text.
@@ -559,11 +559,11 @@ public class LanguageLoader : MonoBehaviour {
 						}
 					break;
 				case 2:
-					for(int i=0;i<(UN_KEY_COMMONLANG).Length;i++){
+					for(int i=0;i<UN_KEY_COMMONLANG.Length;i++){
 						PlayerPrefs.SetString("LANG"+UN_KEY_COMMONLANG[i].ToString(),Spanish[i]);
 						UpdateLanguageComplete[i]=true;
 						}
-						for(int i=0;i<(UN_KEY).Length;i++){
+						for(int i=0;i<UN_KEY.Length;i++){
 							// These branches use flat keys, "Dialog" and "Dialogterm" followed by
 							// the line number, with no scene id in front.
 							PlayerPrefs.SetString("Dialogterm"+UN_KEY[i],CH_TEM[i].ToString());
@@ -571,11 +571,11 @@ public class LanguageLoader : MonoBehaviour {
 						}
 					break;
 				case 3:
-					for(int i=0;i<(UN_KEY_COMMONLANG).Length;i++){
+					for(int i=0;i<UN_KEY_COMMONLANG.Length;i++){
 						PlayerPrefs.SetString("LANG"+UN_KEY_COMMONLANG[i].ToString(),Portuguese[i]);
 						UpdateLanguageComplete[i]=true;
 						}
-						for(int i=0;i<(UN_KEY).Length;i++){
+						for(int i=0;i<UN_KEY.Length;i++){
 							PlayerPrefs.SetString("Dialogterm"+UN_KEY[i],CH_TEM[i].ToString());
 							PlayerPrefs.SetString("Dialog"+UN_KEY[i],Portuguese_Dialogs[i]);
 						}
